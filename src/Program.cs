@@ -109,7 +109,7 @@ namespace books
         {
            
 
-            DbWrapper db = new DbWrapper(server_ip, database, username, "YOUR_DB_PASSWORD");
+            DbWrapper db = new DbWrapper(server_ip, database, username, "DB_PASSWORD");
             try
             {
                 db.Connect();
