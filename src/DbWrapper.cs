@@ -373,13 +373,6 @@ namespace books
                 DataReaderAdapter DRA = new DataReaderAdapter();
                 DRA.FillFromReader(dataTable, Dr);
                 String test =dataTable.Rows[0][0].ToString();
-                // MAX(Spcode) plus one is read before the insert and returned as the new book's
-                // code, on the premise that the insert below takes exactly that next value.
-                // Another insert between the two statements, or a gap left by an auto-increment
-                // counter, makes the returned number differ from the row actually written. On an
-                // empty book table MAX returns NULL, the cell reads as an empty string and
-                // int.Parse throws, which surfaces as the wrapped error below.
-                num = int.Parse(test)+1;
                 Dr.Close();
             }
             catch (Exception ex)
@@ -399,6 +392,8 @@ namespace books
             try
             {
                 cmd.ExecuteNonQuery();
+                // The new book's code is the key that the insert itself was given.
+                num = (int)cmd.LastInsertedId;
             }
             catch (Exception ex)
             {

@@ -249,8 +249,8 @@ namespace books
         /// </summary>
         private void textBoxX5_Leave(object sender, EventArgs e)
         {
-            // A cleared box is reset to "0.00" so that later sums can parse it. On this path the
-            // total is left as it was until the next recompute.
+            // A cleared box is reset to "0.00" so that later sums can parse it, and the total is
+            // recomputed with it.
             if (textBoxX5.Text != "")
             {
                 // The conversion must come before the sum, because "12,5" in invariant culture
@@ -266,7 +266,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX5.Text = "0.00"; }
+            else { textBoxX5.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX6.Text = "0.00"; }
+            else { textBoxX6.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX12.Text = "0.00"; }
+            else { textBoxX12.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX10.Text = "0.00"; }
+            else { textBoxX10.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX11.Text = "0.00"; }
+            else { textBoxX11.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX9.Text = "0.00"; }
+            else { textBoxX9.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX8.Text = "0.00"; }
+            else { textBoxX8.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX7.Text = "0.00"; }
+            else { textBoxX7.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace books
                                         + Convert.ToDecimal(textBoxX7.Text, CultureInfo.InvariantCulture.NumberFormat)
                                         + Convert.ToDecimal(textBoxX13.Text, CultureInfo.InvariantCulture.NumberFormat));
             }
-            else { textBoxX13.Text = "0.00"; }
+            else { textBoxX13.Text = "0.00"; textBoxX14_Enter(sender, e); }
         }
 
 

@@ -104,6 +104,13 @@ namespace DevComponents.Editors.DateTimeAdv
         private readonly InputButtonSettings buttonDropDown = new InputButtonSettings();
         private readonly MonthCalendarSettings monthCalendar = new MonthCalendarSettings();
 
+        /// <summary>A date input: it shows the short date, and starts on today's with no time of day.</summary>
+        public DateTimeInput()
+        {
+            Format = DateTimePickerFormat.Short;
+            Value = DateTime.Today;
+        }
+
         public ElementStyle BackgroundStyle { get { return backgroundStyle; } }
         public InputButtonSettings ButtonDropDown { get { return buttonDropDown; } }
         public MonthCalendarSettings MonthCalendar { get { return monthCalendar; } }
