@@ -2,6 +2,7 @@
 # Builds, tests and starts the books program, and starts or stops its MariaDB server.
 #   bash run.sh test      install what is missing, build, run the tests against a new database
 #   bash run.sh start     install what is missing, build, start the database, then the program
+#   bash run.sh start-update   the same, with the update server's stand-in (stubs/update_server.py)
 #   bash run.sh db-start  start the database alone (data in .db/data), load the schema, make the user
 #   bash run.sh db-stop   stop it again by its pid
 set -e
@@ -67,15 +68,22 @@ case "$1" in
     trap db_stop EXIT
     on_display dotnet test tests/books.Tests.csproj
     ;;
-  start)
+  start|start-update)
     install
     dotnet build src/books.csproj
     db_start
     trap db_stop EXIT
+    if [ "$1" = start-update ]; then
+      # The update server's stand-in, reached through the proxy setting.
+      python3 stubs/update_server.py 8080 &
+      server=$!
+      trap 'kill $server; db_stop' EXIT
+      export http_proxy=http://127.0.0.1:8080
+    fi
     cd "$OUT"
     on_display mono books.exe
     ;;
   db-start) db_start ;;
   db-stop) db_stop ;;
-  *) sed -n '2,7p' "$0"; exit 2 ;;
+  *) sed -n '2,8p' "$0"; exit 2 ;;
 esac

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -88,10 +89,12 @@ namespace books
         }
 
         /// <summary>
-        /// The surname box suggests the known author surnames.
+        /// The surname box suggests the known author surnames, and the update server is asked
+        /// whether a newer version is out.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
+            check_update();
             DbWrapper Dbc1 = connect();
             DataTable authors = Dbc1.authors_list();
             Dbc1.Disconnect();
@@ -100,6 +103,30 @@ namespace books
                 if (!textBoxX1.AutoCompleteCustomSource.Contains(row["AUTHORLAST"].ToString()))
                 {
                     textBoxX1.AutoCompleteCustomSource.Add(row["AUTHORLAST"].ToString());
+                }
+            }
+        }
+
+        /// <summary>
+        /// Compares the revision of the update server's version.xml with the local one read at
+        /// start, and tells the user where the newer version is when the server's is higher.
+        /// Without the server, or without version.xml, nothing is said.
+        /// </summary>
+        private void check_update()
+        {
+            Program.versiondata = readxmldata.read_server();
+            Program.revision = Program.versiondata[0].ToString();
+            Program.filename = Program.versiondata[1].ToString();
+            Program.xmlfile = Program.versiondata[2].ToString();
+            if (Program.revision != "error" && Program.current_revision != "error")
+            {
+                Program.versiona = float.Parse(Program.current_revision, CultureInfo.InvariantCulture);
+                Program.versionb = float.Parse(Program.revision, CultureInfo.InvariantCulture);
+                Program.dif = Program.versionb - Program.versiona;
+                if (Program.dif > 0)
+                {
+                    Program.newer = Program.url + Program.filename;
+                    MessageBoxEx.Show("Κυκλοφορεί νεότερη έκδοση του προγράμματος. Μπορείτε να την κατεβάσετε από τη διεύθυνση: " + Program.newer);
                 }
             }
         }

@@ -42,9 +42,10 @@ namespace books.Tests
         }
 
         /// <summary>
-        /// Runs answer on the first open form whose type name is dialog, once it shows.
+        /// Runs answer on the first open form whose type name is dialog, once it shows; the
+        /// returned timer, disposed, stops waiting.
         /// </summary>
-        public static void OnDialog(string dialog, Action<Form> answer)
+        public static Timer OnDialog(string dialog, Action<Form> answer)
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -60,6 +61,7 @@ namespace books.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>Answers the next message box with the given button.</summary>
