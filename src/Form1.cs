@@ -57,6 +57,10 @@ namespace books
         /// </summary>
         private void show_entries()
         {
+            if (dataGridView1.SelectedRows.Count == 0)
+            {
+                return;
+            }
             entries_by_date = false;
             DbWrapper Dbc1 = connect();
             dataGridView2.DataSource = Dbc1.book_details(bookcode());
@@ -78,14 +82,31 @@ namespace books
             }
         }
 
+        /// <summary>
+        /// The chosen book and entry are the highlighted rows, whether a cell or the row header
+        /// was clicked; the current row can stay elsewhere.
+        /// </summary>
         private int bookcode()
         {
-            return Convert.ToInt32(dataGridView1.CurrentRow.Cells["SPCODE"].Value);
+            return Convert.ToInt32(dataGridView1.SelectedRows[0].Cells["SPCODE"].Value);
         }
 
         private int espcode()
         {
-            return Convert.ToInt32(dataGridView2.CurrentRow.Cells["espcode"].Value);
+            return Convert.ToInt32(dataGridView2.SelectedRows[0].Cells["espcode"].Value);
+        }
+
+        /// <summary>
+        /// True when the grid has a highlighted row; otherwise the user is told to choose one first.
+        /// </summary>
+        private bool chosen(DataGridView grid, string message)
+        {
+            if (grid.SelectedRows.Count > 0)
+            {
+                return true;
+            }
+            MessageBoxEx.Show(message);
+            return false;
         }
 
         /// <summary>
@@ -163,6 +184,10 @@ namespace books
         /// </summary>
         private void buttonX3_Click(object sender, EventArgs e)
         {
+            if (!chosen(dataGridView1, "Επιλέξτε πρώτα ένα βιβλίο."))
+            {
+                return;
+            }
             if (MessageBoxEx.Show("Να διαγραφεί το βιβλίο με όλες τις καταχωρήσεις του;", "Διαγραφή", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 DbWrapper Dbc1 = connect();
@@ -175,6 +200,10 @@ namespace books
 
         private void buttonX4_Click(object sender, EventArgs e)
         {
+            if (!chosen(dataGridView1, "Επιλέξτε πρώτα ένα βιβλίο."))
+            {
+                return;
+            }
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 export_csv(saveFileDialog1.FileName);
@@ -222,6 +251,10 @@ namespace books
         /// </summary>
         private void buttonX6_Click(object sender, EventArgs e)
         {
+            if (!chosen(dataGridView1, "Επιλέξτε πρώτα ένα βιβλίο."))
+            {
+                return;
+            }
             new add_book_transaction(bookcode(), "add").ShowDialog();
             show_entries();
         }
@@ -231,6 +264,10 @@ namespace books
         /// </summary>
         private void buttonX7_Click(object sender, EventArgs e)
         {
+            if (!chosen(dataGridView2, "Επιλέξτε πρώτα μια καταχώρηση."))
+            {
+                return;
+            }
             new add_book_transaction(espcode(), "update").ShowDialog();
             reload_entries();
         }
@@ -240,6 +277,10 @@ namespace books
         /// </summary>
         private void buttonX8_Click(object sender, EventArgs e)
         {
+            if (!chosen(dataGridView2, "Επιλέξτε πρώτα μια καταχώρηση."))
+            {
+                return;
+            }
             if (MessageBoxEx.Show("Να διαγραφεί η καταχώρηση;", "Διαγραφή", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 DbWrapper Dbc1 = connect();
@@ -249,7 +290,11 @@ namespace books
             }
         }
 
-        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        /// <summary>
+        /// Any click in the books grid, on a cell or on a row header, shows the highlighted book's
+        /// entries; under Mono a row header click raises no CellClick.
+        /// </summary>
+        private void dataGridView1_MouseClick(object sender, MouseEventArgs e)
         {
             show_entries();
         }

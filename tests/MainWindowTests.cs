@@ -18,11 +18,27 @@ namespace books.Tests
 
         static DataGridView Entries(Form form) { return Ui.Get<DataGridView>(form, "dataGridView2"); }
 
-        /// <summary>Chooses the book on the given row, as a click on it does.</summary>
+        static void ClickBooks(Form form)
+        {
+            Ui.Raise(Books(form), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+        }
+
+        /// <summary>Chooses the book on the given row, as a click on one of its cells does.</summary>
         static void Choose(Form form, int row)
         {
             Books(form).CurrentCell = Books(form).Rows[row].Cells["AUTHORLAST"];
-            Ui.Raise(Books(form), "OnCellClick", new DataGridViewCellEventArgs(0, row));
+            ClickBooks(form);
+        }
+
+        /// <summary>
+        /// Highlights a row as a click on its row header leaves it under Mono: the row selected,
+        /// the current cell still on the first row.
+        /// </summary>
+        static void HighlightByHeader(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            grid.ClearSelection();
+            grid.Rows[row].Selected = true;
         }
 
         int ritsos, elytis;
@@ -226,6 +242,62 @@ namespace books.Tests
                 Assert.Equal(new[] { "05/03/2024", "10/01/2024" }, Column(Entries(form), "Date").OrderBy(d => d));
             }
             Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM expences WHERE Bookcode = @a", elytis));
+        }
+
+        [Fact]
+        public void A_book_and_an_entry_highlighted_by_their_row_header_are_the_ones_the_actions_reach()
+        {
+            using (var form = Ui.MainWindow())
+            {
+                HighlightByHeader(Books(form), 1);
+                ClickBooks(form);
+                Assert.Equal(new[] { "10/01/2024", "05/03/2024" }, Column(Entries(form), "Date"));
+
+                Ui.OnDialog("add_book_transaction", dialog => Ui.Click(dialog, "buttonX2"));
+                Ui.Click(form, "buttonX6");
+                Assert.Equal(3L, TestDb.Scalar("SELECT COUNT(*) FROM expences WHERE Bookcode = @a", ritsos));
+
+                HighlightByHeader(Entries(form), 1);
+                string opened = null;
+                Ui.OnDialog("add_book_transaction", dialog =>
+                {
+                    opened = Ui.Get<TextBox>(dialog, "textBoxX5").Text;
+                    dialog.Close();
+                });
+                Ui.Click(form, "buttonX7");
+                Assert.Equal("20", opened);
+
+                HighlightByHeader(Entries(form), 1);
+                Ui.Answer(DialogResult.Yes);
+                Ui.Click(form, "buttonX8");
+            }
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM expences WHERE Bookcode = @a AND S1 = 20", ritsos));
+            Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM expences WHERE Bookcode = @a", ritsos));
+        }
+
+        [Fact]
+        public void With_no_book_or_entry_chosen_the_buttons_change_nothing_and_the_window_stays_open()
+        {
+            using (var form = Ui.MainWindow())
+            {
+                foreach (string button in new[] { "buttonX7", "buttonX8" })
+                {
+                    Ui.Answer(DialogResult.OK);
+                    Ui.Click(form, button);
+                }
+                Ui.Get<TextBox>(form, "textBoxX1").Text = "Κανείς";
+                Ui.Click(form, "buttonX1");
+                ClickBooks(form);
+                foreach (string button in new[] { "buttonX6", "buttonX3", "buttonX4" })
+                {
+                    Ui.Answer(DialogResult.OK);
+                    Ui.Click(form, button);
+                }
+                Assert.True(form.Visible);
+                Assert.Equal(0, Entries(form).Rows.Count);
+            }
+            Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM book"));
+            Assert.Equal(3L, TestDb.Scalar("SELECT COUNT(*) FROM expences"));
         }
 
         [Fact]
