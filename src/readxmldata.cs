@@ -26,6 +26,7 @@ namespace books
             XmlTextReader reader = new XmlTextReader(responseReader);   
             XmlDocument doc = new XmlDocument();
             doc.Load(reader);
+            responseReader.Close();
 
             // get a list of nodes   
             XmlNodeList list = doc.SelectNodes("server");
@@ -76,13 +77,12 @@ namespace books
             {
                 resp = _ex.Response as HttpWebResponse;
             }
-            // An HTTP error status arrives through WebException.Response. A failure with no
-            // response leaves resp null and takes the "error" branch.
-            if (resp != null && resp.StatusCode.ToString() != "NotFound")
+            // An HTTP error status arrives through WebException.Response, and a failure with no
+            // response leaves resp null; both take the "error" branch.
+            if (resp != null && resp.StatusCode.ToString() == "OK")
             {
-                // Issues a second GetResponse on the same request instead of reading resp's
-                // stream. Any status other than NotFound, such as 500, still reaches this call.
-                WebResponse response = requestr.GetResponse();
+                // The document is read from the response already received.
+                WebResponse response = resp;
                 Stream responseStream = response.GetResponseStream();
                 XmlTextReader reader = new XmlTextReader(responseStream);
                 reader.XmlResolver = null;
@@ -117,6 +117,8 @@ namespace books
             
             
             }
+            // Closing the response frees its connection for the next request.
+            if (resp != null) { resp.Close(); }
 
             return serverdata;
 
@@ -137,6 +139,7 @@ namespace books
                 XmlTextReader reader = new XmlTextReader(responseReader);
                 XmlDocument doc = new XmlDocument();
                 doc.Load(reader);
+                responseReader.Close();
 
                 // get a list of nodes   
                 XmlNodeList list = doc.SelectNodes("version");
@@ -187,11 +190,11 @@ namespace books
             {
                 resp = _ex.Response as HttpWebResponse;
             }
-            // resp is not null-checked here, unlike in read_server. A failure with no HTTP
-            // response throws at this point.
-            if (resp.StatusCode.ToString() != "NotFound")
+            // As in read_server, an HTTP error status or a failure with no response takes the
+            // "error" branch.
+            if (resp != null && resp.StatusCode.ToString() == "OK")
             {
-                WebResponse response = requestr.GetResponse();
+                WebResponse response = resp;
                 Stream responseStream = response.GetResponseStream();
                 XmlTextReader reader = new XmlTextReader(responseStream);
                 reader.XmlResolver = null;
@@ -220,6 +223,7 @@ namespace books
                 weatherdata.Add("error");
                 weatherdata.Add("error");
             }
+            if (resp != null) { resp.Close(); }
 
             return weatherdata;
 

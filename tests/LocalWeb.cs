@@ -9,7 +9,8 @@ namespace books.Tests
 {
     /// <summary>
     /// The tests' own web server on 127.0.0.1, set as the proxy of every WebRequest while it
-    /// lives: it answers a GET with the document stored under the request's path, else 404.
+    /// lives: it answers a GET with the document stored under the request's path (500 where that
+    /// document is null), else 404.
     /// </summary>
     sealed class LocalWeb : IDisposable
     {
@@ -19,9 +20,6 @@ namespace books.Tests
 
         public LocalWeb()
         {
-            // read_server and read_weather leave their responses open, and each open one holds
-            // a connection to the proxy: without room for more, a third request waits.
-            ServicePointManager.DefaultConnectionLimit = 100;
             listener.Start();
             listener.BeginAcceptTcpClient(Accept, null);
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
@@ -48,8 +46,10 @@ namespace books.Tests
                 while (reader.ReadLine() != "") { }
                 string document;
                 bool found = Documents.TryGetValue(path, out document);
-                byte[] body = Encoding.UTF8.GetBytes(found ? document : "Not Found");
-                byte[] head = Encoding.ASCII.GetBytes((found ? "HTTP/1.1 200 OK" : "HTTP/1.1 404 Not Found")
+                // A path stored with no document answers as a failing server.
+                string status = !found ? "404 Not Found" : document == null ? "500 Internal Server Error" : "200 OK";
+                byte[] body = Encoding.UTF8.GetBytes(document ?? status);
+                byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status
                     + "\r\nContent-Type: text/xml\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
                 stream.Write(head, 0, head.Length);
                 stream.Write(body, 0, body.Length);

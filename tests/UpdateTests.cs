@@ -1,3 +1,4 @@
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,7 +46,7 @@ namespace books.Tests
         }
 
         [Fact]
-        public void read_server_gives_the_three_fields_of_the_served_document_or_three_errors_on_404()
+        public void read_server_gives_the_three_fields_of_the_served_document_or_three_errors_on_404_or_500()
         {
             using (var web = new LocalWeb())
             {
@@ -53,17 +54,24 @@ namespace books.Tests
                 Assert.Equal(new object[] { "7", "books_7.exe", "version.xml" }, readxmldata.read_server().ToArray());
                 web.Documents.Clear();
                 Assert.Equal(new object[] { "error", "error", "error" }, readxmldata.read_server().ToArray());
+                web.Documents[Server] = null;
+                Assert.Equal(new object[] { "error", "error", "error" }, readxmldata.read_server().ToArray());
             }
         }
 
         [Fact]
-        public void read_weather_gives_the_three_fields_of_the_document_at_the_weather_address_or_three_errors_on_404()
+        public void read_weather_gives_the_three_fields_of_the_document_at_the_weather_address_or_three_errors_on_404_500_or_no_answer()
         {
             using (var web = new LocalWeb())
             {
                 web.Documents["/ig/api"] = Version(3);
                 Assert.Equal(new object[] { "3", "books_3.exe", "version.xml" }, readxmldata.read_weather().ToArray());
                 web.Documents.Clear();
+                Assert.Equal(new object[] { "error", "error", "error" }, readxmldata.read_weather().ToArray());
+                web.Documents["/ig/api"] = null;
+                Assert.Equal(new object[] { "error", "error", "error" }, readxmldata.read_weather().ToArray());
+                // Nothing listens on port 1, so the request fails with no response at all.
+                WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", 1);
                 Assert.Equal(new object[] { "error", "error", "error" }, readxmldata.read_weather().ToArray());
             }
         }
