@@ -96,11 +96,11 @@ namespace books
 
         public void Disconnect()
         {
-            // Close is called but isConnected is never reset here, so a later Connect still sees
-            // true and does not reopen the connection.
+            // isConnected is reset, so a later Connect opens the connection again.
             if (this.isConnected)
             {
                 this.sqlConn.Close();
+                this.isConnected = false;
             }
         }
 
@@ -327,10 +327,9 @@ namespace books
             }
             else
             {
-                // AND binds tighter than OR in SQL, so this reads as (b.spcode = X and e.bookcode
-                // = X) OR e.spauthor = X. Rows matched only through spauthor are paired with every
-                // book row, because nothing else ties b to e on that branch.
-                comm = "SELECT  b.Authorlast as Authorlast, b.Authorfirst, b.Bookname as Bookname,   e.Spcode, e.Spauthor, e.Bookcode, e.Year, e.Bookname, e.Auname, e.Date, e.Tim, e.Who, e.Copies, e.Papers, e.S1, e.S2, e.S3, e.S4, e.S5, e.S6, e.S7, e.S8, e.S9, e.Sum, e.Mem1  from    books.book b, books.expences e where b.spcode = '" + spcode + "' and e.bookcode = '" + spcode + "' OR e.spauthor = '" + spcode + "'  ;";
+                // The OR is in brackets, as AND binds tighter than OR in SQL: the rows matched
+                // through bookcode or spauthor are all paired with book X alone.
+                comm = "SELECT  b.Authorlast as Authorlast, b.Authorfirst, b.Bookname as Bookname,   e.Spcode, e.Spauthor, e.Bookcode, e.Year, e.Bookname, e.Auname, e.Date, e.Tim, e.Who, e.Copies, e.Papers, e.S1, e.S2, e.S3, e.S4, e.S5, e.S6, e.S7, e.S8, e.S9, e.Sum, e.Mem1  from    books.book b, books.expences e where b.spcode = '" + spcode + "' and (e.bookcode = '" + spcode + "' OR e.spauthor = '" + spcode + "')  ;";
 
             }
             MySqlCommand cmd = new MySqlCommand(comm, this.sqlConn);
@@ -405,10 +404,9 @@ namespace books
 
         public void delete_book(int rowid)
         {
-            // The multi-table DELETE removes the book row and its expense rows together only when
-            // both sides match. A book with no expense rows produces no joined row, so the book
-            // itself is left in place.
-            string command = "DELETE b.*,e.* FROM books.book b, books.expences e where b.Spcode = " + rowid + " and e.Bookcode = " + rowid + "";
+            // The multi-table DELETE removes the book row and its expense rows together; the LEFT
+            // JOIN keeps a book with no expense rows in the join, so it is removed too.
+            string command = "DELETE b.*,e.* FROM books.book b LEFT JOIN books.expences e ON e.Bookcode = b.Spcode where b.Spcode = " + rowid + "";
 
             MySqlCommand cmd = new MySqlCommand(command, this.sqlConn);
 

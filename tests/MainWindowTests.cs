@@ -149,6 +149,17 @@ namespace books.Tests
         }
 
         [Fact]
+        public void book_transaction_for_a_book_pairs_its_own_entries_and_those_naming_it_as_Spauthor_with_that_book_alone()
+        {
+            TestDb.Run("UPDATE expences SET Spauthor = " + ritsos + " WHERE Bookcode = " + elytis);
+            var db = new DbWrapper(Program.server_ip, Program.database, Program.username, "DB_PASSWORD");
+            db.Connect();
+            DataTable rows = db.book_transaction(ritsos, "add");
+            db.Disconnect();
+            Assert.Equal(new[] { "Ρίτσος", "Ρίτσος", "Ρίτσος" }, rows.Rows.Cast<DataRow>().Select(r => r["Authorlast"].ToString()));
+        }
+
+        [Fact]
         public void Editing_a_cell_of_the_books_grid_saves_it()
         {
             using (var form = Ui.MainWindow())

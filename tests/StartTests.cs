@@ -49,12 +49,20 @@ namespace books.Tests
         }
 
         [Fact]
-        public void Connect_to_a_server_that_is_not_there_throws()
+        public void Connect_to_a_server_that_is_not_there_throws_and_to_the_database_opens_again_after_Disconnect()
         {
             var db = new DbWrapper("127.0.0.2", "books", "books", "DB_PASSWORD");
             var ex = Assert.Throws<System.Exception>(() => db.Connect());
             Assert.StartsWith("Error opening connection", ex.Message);
             Assert.False(db.IsConnected);
+
+            TestDb.Reset();
+            db = new DbWrapper(Program.server_ip, Program.database, Program.username, "DB_PASSWORD");
+            db.Connect();
+            db.Disconnect();
+            db.Connect();
+            Assert.Equal(0, db.list().Rows.Count);
+            db.Disconnect();
         }
     }
 }
