@@ -48,9 +48,6 @@ namespace books
         [STAThread]
         static void Main()
         {
-            Encoding utf8 = Encoding.UTF8;
-
-        
             //ENABLE_STYLE;
             DevExpress.UserSkins.OfficeSkins.Register();
             DevExpress.UserSkins.BonusSkins.Register();
@@ -72,15 +69,15 @@ namespace books
            
 
             //SPLASH
-            System.Threading.Thread Thread2 = new System.Threading.Thread(Splash);
-            Thread2.Start();
+            System.Threading.Thread splashThread = new System.Threading.Thread(Splash);
+            splashThread.Start();
             // Gives the splash about 3.5 seconds before the blocking database load starts, so the
             // splash shows even when the load is quick.
             System.Threading.Thread.Sleep(3500);
             GetBooks();
             // Ends the splash thread once the list is loaded. Splash blocks in ShowDialog, so its
             // own Sleep and Hide are reached only if the dialog closes first.
-            Thread2.Abort();
+            splashThread.Abort();
 
 
             try
