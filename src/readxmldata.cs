@@ -22,11 +22,11 @@ namespace books
 
             // Relative path, so the file is looked up in the current working directory, which is
             // not always the program folder.
-            StreamReader responseReader = new StreamReader("connection.xml");             
-            XmlTextReader reader = new XmlTextReader(responseReader);   
+            StreamReader fileReader = new StreamReader("connection.xml");             
+            XmlTextReader reader = new XmlTextReader(fileReader);   
             XmlDocument doc = new XmlDocument();
             doc.Load(reader);
-            responseReader.Close();
+            fileReader.Close();
 
             // get a list of nodes   
             XmlNodeList list = doc.SelectNodes("server");
@@ -38,7 +38,7 @@ namespace books
             XmlNode database = list.Item(0).SelectSingleNode("database");
 
             //username
-            XmlNode userserver = list.Item(0).SelectSingleNode("username");
+            XmlNode username = list.Item(0).SelectSingleNode("username");
 
             //remote_ip
             XmlNode remote_ip = list.Item(0).SelectSingleNode("remote_ip");
@@ -50,7 +50,7 @@ namespace books
             ArrayList serversettings = new ArrayList();
             serversettings.Add(ip.InnerText);
             serversettings.Add(database.InnerText);
-            serversettings.Add(userserver.InnerText);
+            serversettings.Add(username.InnerText);
             serversettings.Add(remote_ip.InnerText);
             
 
@@ -66,12 +66,12 @@ namespace books
 
             
             string _url = "http://update.example/product/admin/version.xml";
-            WebRequest requestr = WebRequest.Create(_url);
+            WebRequest request = WebRequest.Create(_url);
             HttpWebResponse resp = null;
             
             try
             {
-                resp = requestr.GetResponse() as HttpWebResponse;
+                resp = request.GetResponse() as HttpWebResponse;
             }
             catch (WebException _ex)
             {
@@ -82,8 +82,7 @@ namespace books
             if (resp != null && resp.StatusCode.ToString() == "OK")
             {
                 // The document is read from the response already received.
-                WebResponse response = resp;
-                Stream responseStream = response.GetResponseStream();
+                Stream responseStream = resp.GetResponseStream();
                 XmlTextReader reader = new XmlTextReader(responseStream);
                 reader.XmlResolver = null;
                 XmlDocument doc = new XmlDocument();
@@ -135,11 +134,11 @@ namespace books
             if (File.Exists("version.xml"))
             {
                 
-                StreamReader responseReader = new StreamReader("version.xml");
-                XmlTextReader reader = new XmlTextReader(responseReader);
+                StreamReader fileReader = new StreamReader("version.xml");
+                XmlTextReader reader = new XmlTextReader(fileReader);
                 XmlDocument doc = new XmlDocument();
                 doc.Load(reader);
-                responseReader.Close();
+                fileReader.Close();
 
                 // get a list of nodes   
                 XmlNodeList list = doc.SelectNodes("version");
@@ -179,12 +178,12 @@ namespace books
 
 
             string _url = "http://www.google.com/ig/api?hl=el&weather=,,,38044430,23473061&weather=,,,40333708,22592638&weather=,,,39433364,22280307&weather=,,,37573191,23402927&weather=,,,38012796,23472352&weather=,,,37512873,23455204";
-            WebRequest requestr = WebRequest.Create(_url);
+            WebRequest request = WebRequest.Create(_url);
             HttpWebResponse resp = null;
 
             try
             {
-                resp = requestr.GetResponse() as HttpWebResponse;
+                resp = request.GetResponse() as HttpWebResponse;
             }
             catch (WebException _ex)
             {
@@ -194,8 +193,7 @@ namespace books
             // "error" branch.
             if (resp != null && resp.StatusCode.ToString() == "OK")
             {
-                WebResponse response = resp;
-                Stream responseStream = response.GetResponseStream();
+                Stream responseStream = resp.GetResponseStream();
                 XmlTextReader reader = new XmlTextReader(responseStream);
                 reader.XmlResolver = null;
                 XmlDocument doc = new XmlDocument();
