@@ -371,7 +371,6 @@ namespace books
                 MySqlDataReader Dr = cmd1.ExecuteReader();
                 DataReaderAdapter DRA = new DataReaderAdapter();
                 DRA.FillFromReader(dataTable, Dr);
-                String test =dataTable.Rows[0][0].ToString();
                 Dr.Close();
             }
             catch (Exception ex)
@@ -457,7 +456,7 @@ namespace books
             }
         }
 
-        public void AddTrans(ArrayList trans_data,int index)
+        public void AddTrans(ArrayList trans_data,int bookcode)
         {
             // Every entry is cast straight to string, so trans_data must hold at least 15 strings
             // in this order: Tim, Who, Copies, Papers, S1 to S9, Sum, date. A non-string entry
@@ -485,7 +484,7 @@ namespace books
             // auto-increment column there. The book code is written into the text as a number and
             // every user-entered field is bound as a parameter.
             string comm = "INSERT INTO expences(`Spcode` , `Bookcode`, `date` , `Tim`, `Who`, `Copies`, `Papers`, `S1`, `S2`, `S3`, `S4`, `S5`, `S6`, `S7`, `S8`, `S9`, `Sum`) values(NULL, '" + 
-            index + "', @dates, @tim, @who, @copies, @paper, @s1, @s2, @s3, @s4, @s5, @s6, @s7, @s8, @s9, @sumof)";
+            bookcode + "', @dates, @tim, @who, @copies, @paper, @s1, @s2, @s3, @s4, @s5, @s6, @s7, @s8, @s9, @sumof)";
 
             MySqlCommand cmd = new MySqlCommand(comm, this.sqlConn);
             cmd.Parameters.AddWithValue("@dates", dates);

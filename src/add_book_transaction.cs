@@ -45,10 +45,9 @@ namespace books
 
             if (role == "update")
             {
-                DataTable transtmp = new DataTable();
                 DbWrapper Dbc1 = new DbWrapper(Program.server_ip, Program.database, Program.username, "DB_PASSWORD");
                 Dbc1.Connect();
-                transtmp = Dbc1.book_transaction(rowid,role);
+                DataTable transtmp = Dbc1.book_transaction(rowid,role);
                 Dbc1.Disconnect();
 
                 // Columns map to boxes as follows: S1 goes to textBoxX5, S2 to X6, S3 to X12, S4
